@@ -66,4 +66,30 @@ namespace BellaTra
         }
     }
 
+    public enum CommandNum
+    {
+        SINGLE,
+        MULTI,
+    }
+
+    public enum CommandType
+    {
+    }
+
+    public enum CommandErrType
+    {
+    }
+
+    public enum CommandState
+    {
+    }
+
+    public enum CurrentState
+    {
+    }
+
+    public enum CommandStep
+    {
+    }
+
 }

@@ -10,7 +10,7 @@ namespace BellaTra
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
-        private CollapsableGroup collapsableGroup4;
+        private Tracker_UC.CollapsableGroup collapsableGroup4;
         private System.Windows.Forms.Button BTN_CALC_ECC;
         private System.Windows.Forms.Label LB_LIFETIME;
         private System.Windows.Forms.Label label7;
@@ -46,7 +46,7 @@ namespace BellaTra
             this.panel1 = new System.Windows.Forms.Panel();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.collapsableGroup4 = new BellaTra.CollapsableGroup();
+            this.collapsableGroup4 = new Tracker_UC.CollapsableGroup();
             this.NUD_BATTERY_CCE = new BellaTra.AdvanceNumericUpDown();
             this.NUD_FRIINTERVAL_CCE = new BellaTra.AdvanceNumericUpDown();
             this.label234 = new System.Windows.Forms.Label();

@@ -11,14 +11,14 @@ namespace BellaTra
     public class GTDOG : Tracker_UC.UC
     {
         public System.Windows.Forms.TextBox TB_TIME_GTDOG;
-        public BSE.Windows.Forms.AdvanceNumericUpDown NUD_IGNITIONFREQUENCY_GTDOG;
-        public BSE.Windows.Forms.AdvanceNumericUpDown NUD_INTERVAL_GTDOG;
+        public AdvanceNumericUpDown NUD_IGNITIONFREQUENCY_GTDOG;
+        public AdvanceNumericUpDown NUD_INTERVAL_GTDOG;
         public System.Windows.Forms.ComboBox CB_INPUTID_GTDOG;
         public System.Windows.Forms.ComboBox CB_MODE_GTDOG;
-        public BSE.Windows.Forms.AdvanceNumericUpDown NUD_NOACTIVATIONINTERVAL_GTDOG;
-        public BSE.Windows.Forms.AdvanceNumericUpDown NUD_NONETINTERVAL_GTDOG;
+        public AdvanceNumericUpDown NUD_NOACTIVATIONINTERVAL_GTDOG;
+        public AdvanceNumericUpDown NUD_NONETINTERVAL_GTDOG;
         public System.Windows.Forms.CheckBox CHECK_REPORTREBOOT_GTDOG;
-        public BSE.Windows.Forms.AdvanceNumericUpDown NUD_SENDFAILURETIMEOUT_GTDOG;
+        public AdvanceNumericUpDown NUD_SENDFAILURETIMEOUT_GTDOG;
         public System.Windows.Forms.ComboBox CB_UNIT_GTDOG;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label label1;
@@ -60,12 +60,12 @@ namespace BellaTra
             this.label1 = new System.Windows.Forms.Label();
             this.collapsableGroup2 = new Tracker_UC.CollapsableGroup();
             this.label15 = new System.Windows.Forms.Label();
-            this.NUD_SENDFAILURETIMEOUT_GTDOG = new BSE.Windows.Forms.AdvanceNumericUpDown();
+            this.NUD_SENDFAILURETIMEOUT_GTDOG = new AdvanceNumericUpDown();
             this.label17 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
-            this.NUD_NOACTIVATIONINTERVAL_GTDOG = new BSE.Windows.Forms.AdvanceNumericUpDown();
-            this.NUD_NONETINTERVAL_GTDOG = new BSE.Windows.Forms.AdvanceNumericUpDown();
+            this.NUD_NOACTIVATIONINTERVAL_GTDOG = new AdvanceNumericUpDown();
+            this.NUD_NONETINTERVAL_GTDOG = new AdvanceNumericUpDown();
             this.label9 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
             this.CHECK_REPORTREBOOT_GTDOG = new System.Windows.Forms.CheckBox();
@@ -76,8 +76,8 @@ namespace BellaTra
             this.label11 = new System.Windows.Forms.Label();
             this.CB_INPUTID_GTDOG = new System.Windows.Forms.ComboBox();
             this.TB_TIME_GTDOG = new System.Windows.Forms.TextBox();
-            this.NUD_INTERVAL_GTDOG = new BSE.Windows.Forms.AdvanceNumericUpDown();
-            this.NUD_IGNITIONFREQUENCY_GTDOG = new BSE.Windows.Forms.AdvanceNumericUpDown();
+            this.NUD_INTERVAL_GTDOG = new AdvanceNumericUpDown();
+            this.NUD_IGNITIONFREQUENCY_GTDOG = new AdvanceNumericUpDown();
             this.CB_MODE_GTDOG = new System.Windows.Forms.ComboBox();
             this.label7 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
