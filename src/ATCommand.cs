@@ -74,6 +74,8 @@ namespace BellaTra
 
     public enum CommandType
     {
+        READ,
+        SEND,
     }
 
     public enum CommandErrType

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO.Ports;
+using System.Linq;
 using System.Windows.Forms;
 using Tracker_UC;
 
@@ -7,10 +9,15 @@ namespace BellaTra
 {
     /// <summary>
     /// The main window: the list of pages, the selected page beside it, the send box with that
-    /// page's latest command and the log box.
+    /// page's latest command, the log box, and the serial link to the device.
     /// </summary>
     public partial class MainForm : Form
     {
+        /// <summary>
+        /// How long the device has to answer one command, in milliseconds.
+        /// </summary>
+        private const int Reply_Timeout = 3000;
+
         private Dictionary<string, UC> pages = new Dictionary<string, UC>();
 
         /// <summary>
@@ -32,6 +39,7 @@ namespace BellaTra
                 pages[key].Dock = DockStyle.Fill;
                 LB_PAGES.Items.Add(key);
             }
+            CB_PORT.Items.AddRange(SerialPort.GetPortNames());
             LB_PAGES.SelectedIndex = 0;
         }
 
@@ -50,7 +58,62 @@ namespace BellaTra
 
         public void Throw_ParseException(string message)
         {
-            TB_LOG.AppendText(message + Environment.NewLine);
+            Log(message);
+        }
+
+        private void Log(string text)
+        {
+            TB_LOG.AppendText(text + Environment.NewLine);
+        }
+
+        /// <summary>
+        /// Writes each line of the command to the device and reads one reply line for each. A
+        /// port that cannot be opened, or a reply that does not come in time, throws on to
+        /// Program's handlers.
+        /// </summary>
+        private string[] Exchange(CommandType type, string[] keys, string[] contexts)
+        {
+            ATCOMMAND command = new ATCOMMAND(type, keys, contexts, Reply_Timeout);
+            Program.portname = CB_PORT.Text;
+            Program.baudrate = int.Parse(CB_BAUDRATE.Text);
+            string[] replies = new string[command.Cmd_Length];
+            using (SerialPort port = new SerialPort(Program.portname, Program.baudrate))
+            {
+                port.NewLine = "\r\n";
+                port.ReadTimeout = command.Timeout;
+                port.Open();
+                for (int i = 0; i < command.Cmd_Length; i++)
+                {
+                    Log(">> " + command.ExecContexts[i]);
+                    port.WriteLine(command.ExecContexts[i]);
+                    replies[i] = port.ReadLine();
+                    Log("<< " + replies[i]);
+                }
+            }
+            return replies;
+        }
+
+        /// <summary>
+        /// Asks the device for the settings of each page under keys and hands each reply to that
+        /// page.
+        /// </summary>
+        private void Read(string[] keys)
+        {
+            string[] replies = Exchange(CommandType.READ, keys, keys.Select(key => "AT+" + key + "?").ToArray());
+            for (int i = 0; i < keys.Length; i++)
+            {
+                pages[keys[i]].ParseCmd(replies[i]);
+            }
+        }
+
+        private void BTN_READ_Click(object sender, EventArgs e)
+        {
+            Read(new[] { (string)LB_PAGES.SelectedItem });
+        }
+
+        private void BTN_SEND_Click(object sender, EventArgs e)
+        {
+            Exchange(CommandType.SEND, new[] { (string)LB_PAGES.SelectedItem }, new[] { TB_SENDBOX.Text });
         }
 
         private void LB_PAGES_SelectedIndexChanged(object sender, EventArgs e)
@@ -61,6 +124,8 @@ namespace BellaTra
             PN_PAGE.Controls.Clear();
             PN_PAGE.Controls.Add(pages[key]);
             TB_SENDBOX.Text = text;
+            BTN_READ.Enabled = !Program.BTNReadDisable_Mark.Contains(key);
+            BTN_SEND.Enabled = !Program.BTNSendDisable_Mark.Contains(key);
         }
     }
 }
