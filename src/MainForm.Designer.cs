@@ -18,6 +18,9 @@ namespace BellaTra
         private System.Windows.Forms.ComboBox CB_BAUDRATE;
         private System.Windows.Forms.Button BTN_READ;
         private System.Windows.Forms.Button BTN_SEND;
+        private System.Windows.Forms.Button BTN_READALL;
+        private System.Windows.Forms.Button BTN_SENDALL;
+        private System.Windows.Forms.Button BTN_SAVE;
 
         protected override void Dispose(bool disposing)
         {
@@ -48,6 +51,9 @@ namespace BellaTra
             this.CB_BAUDRATE = new System.Windows.Forms.ComboBox();
             this.BTN_READ = new System.Windows.Forms.Button();
             this.BTN_SEND = new System.Windows.Forms.Button();
+            this.BTN_READALL = new System.Windows.Forms.Button();
+            this.BTN_SENDALL = new System.Windows.Forms.Button();
+            this.BTN_SAVE = new System.Windows.Forms.Button();
             this.PN_BOTTOM.SuspendLayout();
             this.PN_TOP.SuspendLayout();
             this.SuspendLayout();
@@ -109,6 +115,9 @@ namespace BellaTra
             this.PN_TOP.Controls.Add(this.CB_BAUDRATE);
             this.PN_TOP.Controls.Add(this.BTN_READ);
             this.PN_TOP.Controls.Add(this.BTN_SEND);
+            this.PN_TOP.Controls.Add(this.BTN_READALL);
+            this.PN_TOP.Controls.Add(this.BTN_SENDALL);
+            this.PN_TOP.Controls.Add(this.BTN_SAVE);
             this.PN_TOP.Dock = System.Windows.Forms.DockStyle.Top;
             this.PN_TOP.Location = new System.Drawing.Point(0, 0);
             this.PN_TOP.Name = "PN_TOP";
@@ -175,6 +184,36 @@ namespace BellaTra
             this.BTN_SEND.Text = "Send";
             this.BTN_SEND.UseVisualStyleBackColor = true;
             this.BTN_SEND.Click += new System.EventHandler(this.BTN_SEND_Click);
+            // 
+            // BTN_READALL
+            // 
+            this.BTN_READALL.Location = new System.Drawing.Point(600, 7);
+            this.BTN_READALL.Name = "BTN_READALL";
+            this.BTN_READALL.Size = new System.Drawing.Size(80, 26);
+            this.BTN_READALL.TabIndex = 6;
+            this.BTN_READALL.Text = "Read All";
+            this.BTN_READALL.UseVisualStyleBackColor = true;
+            this.BTN_READALL.Click += new System.EventHandler(this.BTN_READALL_Click);
+            // 
+            // BTN_SENDALL
+            // 
+            this.BTN_SENDALL.Location = new System.Drawing.Point(685, 7);
+            this.BTN_SENDALL.Name = "BTN_SENDALL";
+            this.BTN_SENDALL.Size = new System.Drawing.Size(80, 26);
+            this.BTN_SENDALL.TabIndex = 7;
+            this.BTN_SENDALL.Text = "Send All";
+            this.BTN_SENDALL.UseVisualStyleBackColor = true;
+            this.BTN_SENDALL.Click += new System.EventHandler(this.BTN_SENDALL_Click);
+            // 
+            // BTN_SAVE
+            // 
+            this.BTN_SAVE.Location = new System.Drawing.Point(770, 7);
+            this.BTN_SAVE.Name = "BTN_SAVE";
+            this.BTN_SAVE.Size = new System.Drawing.Size(80, 26);
+            this.BTN_SAVE.TabIndex = 8;
+            this.BTN_SAVE.Text = "Save";
+            this.BTN_SAVE.UseVisualStyleBackColor = true;
+            this.BTN_SAVE.Click += new System.EventHandler(this.BTN_SAVE_Click);
             // 
             // MainForm
             // 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
@@ -114,6 +115,45 @@ namespace BellaTra
         private void BTN_SEND_Click(object sender, EventArgs e)
         {
             Exchange(CommandType.SEND, new[] { (string)LB_PAGES.SelectedItem }, new[] { TB_SENDBOX.Text });
+        }
+
+        /// <summary>
+        /// The keys of the page list, in its order, less those in marks.
+        /// </summary>
+        private string[] KeysNotIn(List<string> marks)
+        {
+            return LB_PAGES.Items.Cast<string>().Where(key => !marks.Contains(key)).ToArray();
+        }
+
+        private void BTN_READALL_Click(object sender, EventArgs e)
+        {
+            Read(KeysNotIn(Program.NoReadAll_Mark));
+        }
+
+        private void BTN_SENDALL_Click(object sender, EventArgs e)
+        {
+            string[] keys = KeysNotIn(Program.NoSendAll_Mark);
+            Exchange(CommandType.SEND, keys, keys.Select(key => sendbox_dic[key]).ToArray());
+        }
+
+        private void BTN_SAVE_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Filter = "Text files (*.txt)|*.txt";
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    SaveLocal(dialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the latest command of each page that local saving takes to path, one a line.
+        /// </summary>
+        public void SaveLocal(string path)
+        {
+            File.WriteAllLines(path, KeysNotIn(Program.NoSaveLocal_Mark).Select(key => sendbox_dic[key]));
         }
 
         private void LB_PAGES_SelectedIndexChanged(object sender, EventArgs e)
