@@ -26,9 +26,6 @@ namespace BellaTra
         {
             if (CB_REPORTMODE_CCE.SelectedIndex == 1)
             {
-                // TCP short-connection mode needs an interval of at least 180 s. Every other mode
-                // allows 60 s.
-                this.NUD_FRIINTERVAL_CCE.Minimum = 180;
                 if (CB_NETMODE_CCE.SelectedIndex == 1)
                 {
                     // Cat-M1 with TCP short-connection has no measured figures in Program, so the
@@ -38,6 +35,9 @@ namespace BellaTra
                     MessageBox.Show("Not supported yet");
                     return;
                 }
+                // TCP short-connection mode needs an interval of at least 180 s. Every other mode
+                // allows 60 s.
+                this.NUD_FRIINTERVAL_CCE.Minimum = 180;
             }
             else
             {
