@@ -21,7 +21,7 @@ namespace BellaTra
             // are already set there rather than from its own unchecked boxes.
             index_list = Program.command_index_dic.Values.ToList();
 
-            Command_Context_Changed += new EventHandler(GTBSI_Command_Context_Changed);
+            Command_Context_Changed += new EventHandler(GTFVR_Command_Context_Changed);
 
             TB_NAME_GTFVR.TextChanged += new EventHandler(Command_TextChanged);
             NUD_VERSION_GTFVR.ValueChanged += new EventHandler(Command_TextChanged);
@@ -39,7 +39,7 @@ namespace BellaTra
             Command_Context = GetCommandText();
         }
 
-        private void GTBSI_Command_Context_Changed(object sender, EventArgs e)
+        private void GTFVR_Command_Context_Changed(object sender, EventArgs e)
         {
             Program.mainform.Fill_SendBox("GTFVR", Command_Context, Command_Index);
         }
