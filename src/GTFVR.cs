@@ -95,22 +95,22 @@ namespace BellaTra
                         // the command list. Bit numbers 0 to 63 go into the low word, and 64 and
                         // up go into the high word less 64; for example, index 70 sets bit 6 of
                         // command_mask_high.
-                        Program.command_mask_low |= ((ulong)1 << (Int32)index_list[temp.Index]);
+                        Program.command_mask_low |= ((ulong)1 << index_list[temp.Index]);
                     }
                     else
                     {
-                        Program.command_mask_high |= ((ulong)1 << (Int32)(index_list[temp.Index] - (Int32)64));
+                        Program.command_mask_high |= ((ulong)1 << (index_list[temp.Index] - 64));
                     }
                 }
                 else
                 {
                     if (index_list[temp.Index] < 64)
                     {
-                        Program.command_mask_low &= ~((ulong)1 << (Int32)index_list[temp.Index]);
+                        Program.command_mask_low &= ~((ulong)1 << index_list[temp.Index]);
                     }
                     else
                     {
-                        Program.command_mask_high &= ~((ulong)1 << (Int32)(index_list[temp.Index] - (Int32)64));
+                        Program.command_mask_high &= ~((ulong)1 << (index_list[temp.Index] - 64));
 
                     }
                 }
@@ -122,11 +122,11 @@ namespace BellaTra
                 {
                     // The geofence list has 20 items, so only bits 0 to 19 of geo_mask are ever
                     // touched here.
-                    Program.geo_mask |= ((UInt32)1 << (Int32)temp.Index);
+                    Program.geo_mask |= ((UInt32)1 << temp.Index);
                 }
                 else
                 {
-                    Program.geo_mask &= ~((UInt32)1 << (Int32)temp.Index);
+                    Program.geo_mask &= ~((UInt32)1 << temp.Index);
                 }
             }
             else if (sender.Equals(CHECKLB_STOCMD_GTFVR))
@@ -134,11 +134,11 @@ namespace BellaTra
                 ItemCheckEventArgs temp = (ItemCheckEventArgs)e;
                 if (temp.NewValue == CheckState.Checked)
                 {
-                    Program.stocmd_mask |= ((UInt32)1 << (Int32)temp.Index);
+                    Program.stocmd_mask |= ((UInt32)1 << temp.Index);
                 }
                 else
                 {
-                    Program.stocmd_mask &= ~((UInt32)1 << (Int32)temp.Index);
+                    Program.stocmd_mask &= ~((UInt32)1 << temp.Index);
                 }
             }
             else if (sender.Equals(CHECKLB_GROUP_GTFVR))
@@ -146,11 +146,11 @@ namespace BellaTra
                 ItemCheckEventArgs temp = (ItemCheckEventArgs)e;
                 if (temp.NewValue == CheckState.Checked)
                 {
-                    Program.group_mask |= ((UInt32)1 << (Int32)temp.Index);
+                    Program.group_mask |= ((UInt32)1 << temp.Index);
                 }
                 else
                 {
-                    Program.group_mask &= ~((UInt32)1 << (Int32)temp.Index);
+                    Program.group_mask &= ~((UInt32)1 << temp.Index);
                 }
             }
             // Assigning Command_Context raises Command_Context_Changed, which pushes the new text
@@ -162,10 +162,7 @@ namespace BellaTra
         {
             // Placeholders 7, 9, 10 and 11 are filled with empty strings below, so those fields go
             // out empty between their commas. The command always ends with the fixed FFFF$ tail.
-            String temp = "AT+GTFVR={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},FFFF$";
-
-
-            return string.Format(temp,
+            return string.Format("AT+GTFVR={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},{12},FFFF$",
                                 Program.password,
                                 TB_NAME_GTFVR.Text,
                                 NUD_VERSION_GTFVR.Value.ToString("0000"),
