@@ -81,76 +81,76 @@ namespace BellaTra
             }
             else if (sender.Equals(CHECKLB_COMMAND_GTFVR))
             {
-                ItemCheckEventArgs temp = (ItemCheckEventArgs)e;
+                ItemCheckEventArgs itemCheck = (ItemCheckEventArgs)e;
                 // ItemCheck fires before the item's checked state changes, so NewValue, not the
                 // list's CheckedItems, decides whether the bit is set or cleared.
-                if (temp.NewValue == CheckState.Checked)
+                if (itemCheck.NewValue == CheckState.Checked)
                 {
                     // A command item at a position beyond index_list throws here, so the
                     // dictionary needs at least as many entries as the list has items.
-                    if (index_list[temp.Index] < 64)
+                    if (index_list[itemCheck.Index] < 64)
                     {
                         // Checked-list position maps to a bit number through index_list, so the
                         // list order from Program.command_index_dic must match the item order of
                         // the command list. Bit numbers 0 to 63 go into the low word, and 64 and
                         // up go into the high word less 64; for example, index 70 sets bit 6 of
                         // command_mask_high.
-                        Program.command_mask_low |= ((ulong)1 << index_list[temp.Index]);
+                        Program.command_mask_low |= ((ulong)1 << index_list[itemCheck.Index]);
                     }
                     else
                     {
-                        Program.command_mask_high |= ((ulong)1 << (index_list[temp.Index] - 64));
+                        Program.command_mask_high |= ((ulong)1 << (index_list[itemCheck.Index] - 64));
                     }
                 }
                 else
                 {
-                    if (index_list[temp.Index] < 64)
+                    if (index_list[itemCheck.Index] < 64)
                     {
-                        Program.command_mask_low &= ~((ulong)1 << index_list[temp.Index]);
+                        Program.command_mask_low &= ~((ulong)1 << index_list[itemCheck.Index]);
                     }
                     else
                     {
-                        Program.command_mask_high &= ~((ulong)1 << (index_list[temp.Index] - 64));
+                        Program.command_mask_high &= ~((ulong)1 << (index_list[itemCheck.Index] - 64));
 
                     }
                 }
             }
             else if (sender.Equals(CHECKLB_GEO_GTFVR))
             {
-                ItemCheckEventArgs temp = (ItemCheckEventArgs)e;
-                if (temp.NewValue == CheckState.Checked)
+                ItemCheckEventArgs itemCheck = (ItemCheckEventArgs)e;
+                if (itemCheck.NewValue == CheckState.Checked)
                 {
                     // The geofence list has 20 items, so only bits 0 to 19 of geo_mask are ever
                     // touched here.
-                    Program.geo_mask |= ((UInt32)1 << temp.Index);
+                    Program.geo_mask |= ((UInt32)1 << itemCheck.Index);
                 }
                 else
                 {
-                    Program.geo_mask &= ~((UInt32)1 << temp.Index);
+                    Program.geo_mask &= ~((UInt32)1 << itemCheck.Index);
                 }
             }
             else if (sender.Equals(CHECKLB_STOCMD_GTFVR))
             {
-                ItemCheckEventArgs temp = (ItemCheckEventArgs)e;
-                if (temp.NewValue == CheckState.Checked)
+                ItemCheckEventArgs itemCheck = (ItemCheckEventArgs)e;
+                if (itemCheck.NewValue == CheckState.Checked)
                 {
-                    Program.stocmd_mask |= ((UInt32)1 << temp.Index);
+                    Program.stocmd_mask |= ((UInt32)1 << itemCheck.Index);
                 }
                 else
                 {
-                    Program.stocmd_mask &= ~((UInt32)1 << temp.Index);
+                    Program.stocmd_mask &= ~((UInt32)1 << itemCheck.Index);
                 }
             }
             else if (sender.Equals(CHECKLB_GROUP_GTFVR))
             {
-                ItemCheckEventArgs temp = (ItemCheckEventArgs)e;
-                if (temp.NewValue == CheckState.Checked)
+                ItemCheckEventArgs itemCheck = (ItemCheckEventArgs)e;
+                if (itemCheck.NewValue == CheckState.Checked)
                 {
-                    Program.group_mask |= ((UInt32)1 << temp.Index);
+                    Program.group_mask |= ((UInt32)1 << itemCheck.Index);
                 }
                 else
                 {
-                    Program.group_mask &= ~((UInt32)1 << temp.Index);
+                    Program.group_mask &= ~((UInt32)1 << itemCheck.Index);
                 }
             }
             // Assigning Command_Context raises Command_Context_Changed, which pushes the new text
