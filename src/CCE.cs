@@ -163,10 +163,10 @@ namespace BellaTra
             double TofDay = 24 * 3600 / T_total;
             double Capacity_total = (Capacity_gps + Capacity_report + Capacity_idle) * TofDay;
             // Only 80% of the rated capacity counts as usable.
-            double Hour_total = capacity * 0.8 / Capacity_total;
-            double Day_total = Hour_total / 365;
+            double Days_total = capacity * 0.8 / Capacity_total;
+            double Years_total = Days_total / 365;
 
-            str_lifetime = string.Format("{0} days ; {1} years", Hour_total.ToString("f2"), Day_total.ToString("f2"));
+            str_lifetime = string.Format("{0} days ; {1} years", Days_total.ToString("f2"), Years_total.ToString("f2"));
             LB_LIFETIME.Text = str_lifetime;
 
         }
