@@ -180,8 +180,8 @@ namespace BellaTra
             catch(Exception ex)
             {
                 // Only reached for exceptions that escape Application.Run itself.
-                new NewMessageBox(ex.Message.ToString() + ex.StackTrace.ToString(), "MessageBox", false);
-                writeLog(ex.Message.ToString() + ex.StackTrace.ToString());
+                new NewMessageBox(ex.Message + ex.StackTrace, "MessageBox", false);
+                writeLog(ex.Message + ex.StackTrace);
             }
 
 
@@ -192,14 +192,14 @@ namespace BellaTra
             // ExceptionObject need not be an Exception, so the cast gives null in that case.
             Exception ex = e.ExceptionObject as Exception;
             new NewMessageBox(ex.Message, "MessageBox", false);
-            writeLog(ex.Message.ToString() + ex.StackTrace.ToString());
+            writeLog(ex.Message + ex.StackTrace);
 
         }
 
         static void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
         {
             new NewMessageBox(e.Exception.Message, "MessageBox", false);
-            writeLog(e.Exception.Message.ToString() + e.Exception.StackTrace.ToString());
+            writeLog(e.Exception.Message + e.Exception.StackTrace);
             
         }
 
