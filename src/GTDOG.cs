@@ -433,7 +433,7 @@ namespace BellaTra
             // command placeholder n-1 from {1} on, so mode is placeholder 1 here and strArray[2]
             // there. Placeholder 5 is always sent empty and reply field 6 is skipped. Example with
             // defaults: "AT+GTDOG=<password>,0,60,7,0200,,1,0,0,480,480,480,FFFF$".
-            return string.Format("AT+GTDOG={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},FFFF$", new object[] { Program.password, this.CB_MODE_GTDOG.SelectedIndex, this.NUD_IGNITIONFREQUENCY_GTDOG.Value, this.NUD_INTERVAL_GTDOG.Value, this.TB_TIME_GTDOG.Text, "", this.CHECK_REPORTREBOOT_GTDOG.Checked ? 1 : 0, this.CB_INPUTID_GTDOG.SelectedIndex, this.CB_UNIT_GTDOG.SelectedIndex, this.NUD_NONETINTERVAL_GTDOG.Value, this.NUD_NOACTIVATIONINTERVAL_GTDOG.Value, this.NUD_SENDFAILURETIMEOUT_GTDOG.Value });
+            return string.Format("AT+GTDOG={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},{11},FFFF$", Program.password, this.CB_MODE_GTDOG.SelectedIndex, this.NUD_IGNITIONFREQUENCY_GTDOG.Value, this.NUD_INTERVAL_GTDOG.Value, this.TB_TIME_GTDOG.Text, "", this.CHECK_REPORTREBOOT_GTDOG.Checked ? 1 : 0, this.CB_INPUTID_GTDOG.SelectedIndex, this.CB_UNIT_GTDOG.SelectedIndex, this.NUD_NONETINTERVAL_GTDOG.Value, this.NUD_NOACTIVATIONINTERVAL_GTDOG.Value, this.NUD_SENDFAILURETIMEOUT_GTDOG.Value);
         }
 
         private void GTDOG_Command_Context_Changed(object sender, EventArgs e)
@@ -448,7 +448,7 @@ namespace BellaTra
             {
                 // Expects at least 13 comma-separated fields; a shorter reply throws
                 // IndexOutOfRangeException and ends up in the catch.
-                string[] strArray = ret.Split(new char[] { ',' });
+                string[] strArray = ret.Split(',');
                 // Each assignment fires CommandTextChanged and rebuilds the command, so
                 // Command_Context reflects every field once the method returns.
                 this.CB_MODE_GTDOG.SelectedIndex = int.Parse(strArray[2]);
